@@ -1407,7 +1407,7 @@ namespace ODBC
         }
 
         //***************************************************************
-        public string InformationName(int nIndex)
+        public string InformationName(long nIndex)
         {
             return CODBCReferences.sInformation[nIndex];
         }

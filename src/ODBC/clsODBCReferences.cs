@@ -1,3 +1,6 @@
+using SQL_API = ODBCconst;
+using SQL_INFO = ODBCconst;
+
 namespace ODBC
 {
         /// <summary>

@@ -1,0 +1,67 @@
+namespace ODBC
+{
+    /// <summary>
+    /// This program's position of each function name in clsODBCReferences.sFunctions. The
+    /// positions follow the order of the SQL_API codes, because the windows match the k-th named
+    /// position to the k-th code that has a name.
+    /// </summary>
+    enum SQLFunctions
+    {
+        SQLAllocConnect = 1,
+        SQLAllocEnv,
+        SQLAllocStmt,
+        SQLBindCol,
+        SQLCancel,
+        SQLColAttributes,
+        SQLConnect,
+        SQLDescribeCol,
+        SQLDisconnect,
+        SQLError,
+        SQLExecDirect,
+        SQLExecute,
+        SQLFetch,
+        SQLFreeConnect,
+        SQLFreeEnv,
+        SQLFreeStmt,
+        SQLGetCursorName,
+        SQLNumResultCols,
+        SQLPrepare,
+        SQLRowCount,
+        SQLSetCursorName,
+        SQLSetParam,
+        SQLTransact,
+        SQLColumns,
+        SQLDriverConnect,
+        SQLGetConnectOption,
+        SQLGetData,
+        SQLGetFunctions,
+        SQLGetInfo,
+        SQLGetStmtOption,
+        SQLGetTypeInfo,
+        SQLParamData,
+        SQLPutData,
+        SQLSetConnectOption,
+        SQLSetStmtOption,
+        SQLSpecialColumns,
+        SQLStatistics,
+        SQLTables,
+        SQLBrowseConnect,
+        SQLColumnPrivileges,
+        SQLDataSources,
+        SQLDescribeParam,
+        SQLExtendedFetch,
+        SQLForeignKeys,
+        SQLMoreResults,
+        SQLNativeSql,
+        SQLNumParams,
+        SQLParamOptions,
+        SQLPrimaryKeys,
+        SQLProcedureColumns,
+        SQLProcedures,
+        SQLSetPos,
+        SQLSetScrollOptions,
+        SQLTablePrivileges,
+        SQLDrivers,
+        SQLBindParameter
+    }
+}

@@ -1,0 +1,130 @@
+namespace ODBC
+{
+    /// <summary>
+    /// The ODBC values that clsODBC names in case labels and passes to the driver manager, as
+    /// integral constants. The information types carry the ODBC 3 names where ODBCconst holds the
+    /// ODBC 2 names of the same codes.
+    /// </summary>
+    static class SQLUsefull
+    {
+        public const Wintellect.Interop.Win32API.SQL.SQLUsefull SQL_NTS = Wintellect.Interop.Win32API.SQL.SQLUsefull.SQL_NTS;
+        public const int SQL_DROP = (int)ODBCconst.SQL_DROP;
+        public const int SQL_FETCH_NEXT = (int)ODBCconst.SQL_FETCH_NEXT;
+        public const int SQL_FETCH_FIRST = (int)ODBCconst.SQL_FETCH_FIRST;
+
+        public const int SQL_MAX_DRIVER_CONNECTIONS = (int)ODBCconst.SQL_ACTIVE_CONNECTIONS;
+        public const int SQL_MAX_CONCURRENT_ACTIVITIES = (int)ODBCconst.SQL_ACTIVE_STATEMENTS;
+        public const int SQL_DATA_SOURCE_NAME = (int)ODBCconst.SQL_DATA_SOURCE_NAME;
+        public const int SQL_DRIVER_HDBC = (int)ODBCconst.SQL_DRIVER_HDBC;
+        public const int SQL_DRIVER_HENV = (int)ODBCconst.SQL_DRIVER_HENV;
+        public const int SQL_DRIVER_HSTMT = (int)ODBCconst.SQL_DRIVER_HSTMT;
+        public const int SQL_DRIVER_NAME = (int)ODBCconst.SQL_DRIVER_NAME;
+        public const int SQL_DRIVER_VER = (int)ODBCconst.SQL_DRIVER_VER;
+        public const int SQL_FETCH_DIRECTION = (int)ODBCconst.SQL_FETCH_DIRECTION;
+        public const int SQL_ODBC_API_CONFORMANCE = (int)ODBCconst.SQL_ODBC_API_CONFORMANCE;
+        public const int SQL_ODBC_VER = (int)ODBCconst.SQL_ODBC_VER;
+        public const int SQL_ROW_UPDATES = (int)ODBCconst.SQL_ROW_UPDATES;
+        public const int SQL_ODBC_SAG_CLI_CONFORMANCE = (int)ODBCconst.SQL_ODBC_SAG_CLI_CONFORMANCE;
+        public const int SQL_SERVER_NAME = (int)ODBCconst.SQL_SERVER_NAME;
+        public const int SQL_SEARCH_PATTERN_ESCAPE = (int)ODBCconst.SQL_SEARCH_PATTERN_ESCAPE;
+        public const int SQL_ODBC_SQL_CONFORMANCE = (int)ODBCconst.SQL_ODBC_SQL_CONFORMANCE;
+        public const int SQL_DBMS_NAME = (int)ODBCconst.SQL_DBMS_NAME;
+        public const int SQL_DBMS_VER = (int)ODBCconst.SQL_DBMS_VER;
+        public const int SQL_ACCESSIBLE_TABLES = (int)ODBCconst.SQL_ACCESSIBLE_TABLES;
+        public const int SQL_ACCESSIBLE_PROCEDURES = (int)ODBCconst.SQL_ACCESSIBLE_PROCEDURES;
+        public const int SQL_PROCEDURES = (int)ODBCconst.SQL_PROCEDURES;
+        public const int SQL_CONCAT_NULL_BEHAVIOR = (int)ODBCconst.SQL_CONCAT_NULL_BEHAVIOR;
+        public const int SQL_CURSOR_COMMIT_BEHAVIOR = (int)ODBCconst.SQL_CURSOR_COMMIT_BEHAVIOR;
+        public const int SQL_CURSOR_ROLLBACK_BEHAVIOR = (int)ODBCconst.SQL_CURSOR_ROLLBACK_BEHAVIOR;
+        public const int SQL_DATA_SOURCE_READ_ONLY = (int)ODBCconst.SQL_DATA_SOURCE_READ_ONLY;
+        public const int SQL_DEFAULT_TXN_ISOLATION = (int)ODBCconst.SQL_DEFAULT_TXN_ISOLATION;
+        public const int SQL_EXPRESSIONS_IN_ORDERBY = (int)ODBCconst.SQL_EXPRESSIONS_IN_ORDERBY;
+        public const int SQL_IDENTIFIER_CASE = (int)ODBCconst.SQL_IDENTIFIER_CASE;
+        public const int SQL_IDENTIFIER_QUOTE_CHAR = (int)ODBCconst.SQL_IDENTIFIER_QUOTE_CHAR;
+        public const int SQL_MAX_COLUMN_NAME_LEN = (int)ODBCconst.SQL_MAX_COLUMN_NAME_LEN;
+        public const int SQL_MAX_CURSOR_NAME_LEN = (int)ODBCconst.SQL_MAX_CURSOR_NAME_LEN;
+        public const int SQL_MAX_SCHEMA_NAME_LEN = (int)ODBCconst.SQL_MAX_OWNER_NAME_LEN;
+        public const int SQL_MAX_PROCEDURE_NAME_LEN = (int)ODBCconst.SQL_MAX_PROCEDURE_NAME_LEN;
+        public const int SQL_MAX_CATALOG_NAME_LEN = (int)ODBCconst.SQL_MAX_QUALIFIER_NAME_LEN;
+        public const int SQL_MAX_TABLE_NAME_LEN = (int)ODBCconst.SQL_MAX_TABLE_NAME_LEN;
+        public const int SQL_MULT_RESULT_SETS = (int)ODBCconst.SQL_MULT_RESULT_SETS;
+        public const int SQL_MULTIPLE_ACTIVE_TXN = (int)ODBCconst.SQL_MULTIPLE_ACTIVE_TXN;
+        public const int SQL_OUTER_JOINS = (int)ODBCconst.SQL_OUTER_JOINS;
+        public const int SQL_SCHEMA_TERM = (int)ODBCconst.SQL_OWNER_TERM;
+        public const int SQL_PROCEDURE_TERM = (int)ODBCconst.SQL_PROCEDURE_TERM;
+        public const int SQL_CATALOG_NAME_SEPARATOR = (int)ODBCconst.SQL_QUALIFIER_NAME_SEPARATOR;
+        public const int SQL_CATALOG_TERM = (int)ODBCconst.SQL_QUALIFIER_TERM;
+        public const int SQL_SCROLL_CONCURRENCY = (int)ODBCconst.SQL_SCROLL_CONCURRENCY;
+        public const int SQL_SCROLL_OPTIONS = (int)ODBCconst.SQL_SCROLL_OPTIONS;
+        public const int SQL_TABLE_TERM = (int)ODBCconst.SQL_TABLE_TERM;
+        public const int SQL_TXN_CAPABLE = (int)ODBCconst.SQL_TXN_CAPABLE;
+        public const int SQL_USER_NAME = (int)ODBCconst.SQL_USER_NAME;
+        public const int SQL_CONVERT_FUNCTIONS = (int)ODBCconst.SQL_CONVERT_FUNCTIONS;
+        public const int SQL_NUMERIC_FUNCTIONS = (int)ODBCconst.SQL_NUMERIC_FUNCTIONS;
+        public const int SQL_STRING_FUNCTIONS = (int)ODBCconst.SQL_STRING_FUNCTIONS;
+        public const int SQL_SYSTEM_FUNCTIONS = (int)ODBCconst.SQL_SYSTEM_FUNCTIONS;
+        public const int SQL_TIMEDATE_FUNCTIONS = (int)ODBCconst.SQL_TIMEDATE_FUNCTIONS;
+        public const int SQL_CONVERT_BIGINT = (int)ODBCconst.SQL_CONVERT_BIGINT;
+        public const int SQL_CONVERT_BINARY = (int)ODBCconst.SQL_CONVERT_BINARY;
+        public const int SQL_CONVERT_BIT = (int)ODBCconst.SQL_CONVERT_BIT;
+        public const int SQL_CONVERT_CHAR = (int)ODBCconst.SQL_CONVERT_CHAR;
+        public const int SQL_CONVERT_DATE = (int)ODBCconst.SQL_CONVERT_DATE;
+        public const int SQL_CONVERT_DECIMAL = (int)ODBCconst.SQL_CONVERT_DECIMAL;
+        public const int SQL_CONVERT_DOUBLE = (int)ODBCconst.SQL_CONVERT_DOUBLE;
+        public const int SQL_CONVERT_FLOAT = (int)ODBCconst.SQL_CONVERT_FLOAT;
+        public const int SQL_CONVERT_INTEGER = (int)ODBCconst.SQL_CONVERT_INTEGER;
+        public const int SQL_CONVERT_LONGVARCHAR = (int)ODBCconst.SQL_CONVERT_LONGVARCHAR;
+        public const int SQL_CONVERT_NUMERIC = (int)ODBCconst.SQL_CONVERT_NUMERIC;
+        public const int SQL_CONVERT_REAL = (int)ODBCconst.SQL_CONVERT_REAL;
+        public const int SQL_CONVERT_SMALLINT = (int)ODBCconst.SQL_CONVERT_SMALLINT;
+        public const int SQL_CONVERT_TIME = (int)ODBCconst.SQL_CONVERT_TIME;
+        public const int SQL_CONVERT_TIMESTAMP = (int)ODBCconst.SQL_CONVERT_TIMESTAMP;
+        public const int SQL_CONVERT_TINYINT = (int)ODBCconst.SQL_CONVERT_TINYINT;
+        public const int SQL_CONVERT_VARBINARY = (int)ODBCconst.SQL_CONVERT_VARBINARY;
+        public const int SQL_CONVERT_VARCHAR = (int)ODBCconst.SQL_CONVERT_VARCHAR;
+        public const int SQL_CONVERT_LONGVARBINARY = (int)ODBCconst.SQL_CONVERT_LONGVARBINARY;
+        public const int SQL_TXN_ISOLATION_OPTION = (int)ODBCconst.SQL_TXN_ISOLATION_OPTION;
+        public const int SQL_INTEGRITY = (int)ODBCconst.SQL_ODBC_SQL_OPT_IEF;
+        public const int SQL_CORRELATION_NAME = (int)ODBCconst.SQL_CORRELATION_NAME;
+        public const int SQL_NON_NULLABLE_COLUMNS = (int)ODBCconst.SQL_NON_NULLABLE_COLUMNS;
+        public const int SQL_DRIVER_HLIB = (int)ODBCconst.SQL_DRIVER_HLIB;
+        public const int SQL_DRIVER_ODBC_VER = (int)ODBCconst.SQL_DRIVER_ODBC_VER;
+        public const int SQL_LOCK_TYPES = (int)ODBCconst.SQL_LOCK_TYPES;
+        public const int SQL_POS_OPERATIONS = (int)ODBCconst.SQL_POS_OPERATIONS;
+        public const int SQL_POSITIONED_STATEMENTS = (int)ODBCconst.SQL_POSITIONED_STATEMENTS;
+        public const int SQL_GETDATA_EXTENSIONS = (int)ODBCconst.SQL_GETDATA_EXTENSIONS;
+        public const int SQL_BOOKMARK_PERSISTENCE = (int)ODBCconst.SQL_BOOKMARK_PERSISTENCE;
+        public const int SQL_STATIC_SENSITIVITY = (int)ODBCconst.SQL_STATIC_SENSITIVITY;
+        public const int SQL_FILE_USAGE = (int)ODBCconst.SQL_FILE_USAGE;
+        public const int SQL_NULL_COLLATION = (int)ODBCconst.SQL_NULL_COLLATION;
+        public const int SQL_ALTER_TABLE = (int)ODBCconst.SQL_ALTER_TABLE;
+        public const int SQL_COLUMN_ALIAS = (int)ODBCconst.SQL_COLUMN_ALIAS;
+        public const int SQL_GROUP_BY = (int)ODBCconst.SQL_GROUP_BY;
+        public const int SQL_KEYWORDS = (int)ODBCconst.SQL_KEYWORDS;
+        public const int SQL_ORDER_BY_COLUMNS_IN_SELECT = (int)ODBCconst.SQL_ORDER_BY_COLUMNS_IN_SELECT;
+        public const int SQL_SCHEMA_USAGE = (int)ODBCconst.SQL_OWNER_USAGE;
+        public const int SQL_CATALOG_USAGE = (int)ODBCconst.SQL_QUALIFIER_USAGE;
+        public const int SQL_QUOTED_IDENTIFIER_CASE = (int)ODBCconst.SQL_QUOTED_IDENTIFIER_CASE;
+        public const int SQL_SPECIAL_CHARACTERS = (int)ODBCconst.SQL_SPECIAL_CHARACTERS;
+        public const int SQL_SUBQUERIES = (int)ODBCconst.SQL_SUBQUERIES;
+        public const int SQL_UNION = (int)ODBCconst.SQL_UNION;
+        public const int SQL_MAX_COLUMNS_IN_GROUP_BY = (int)ODBCconst.SQL_MAX_COLUMNS_IN_GROUP_BY;
+        public const int SQL_MAX_COLUMNS_IN_INDEX = (int)ODBCconst.SQL_MAX_COLUMNS_IN_INDEX;
+        public const int SQL_MAX_COLUMNS_IN_ORDER_BY = (int)ODBCconst.SQL_MAX_COLUMNS_IN_ORDER_BY;
+        public const int SQL_MAX_COLUMNS_IN_SELECT = (int)ODBCconst.SQL_MAX_COLUMNS_IN_SELECT;
+        public const int SQL_MAX_COLUMNS_IN_TABLE = (int)ODBCconst.SQL_MAX_COLUMNS_IN_TABLE;
+        public const int SQL_MAX_INDEX_SIZE = (int)ODBCconst.SQL_MAX_INDEX_SIZE;
+        public const int SQL_MAX_ROW_SIZE_INCLUDES_LONG = (int)ODBCconst.SQL_MAX_ROW_SIZE_INCLUDES_LONG;
+        public const int SQL_MAX_ROW_SIZE = (int)ODBCconst.SQL_MAX_ROW_SIZE;
+        public const int SQL_MAX_STATEMENT_LEN = (int)ODBCconst.SQL_MAX_STATEMENT_LEN;
+        public const int SQL_MAX_TABLES_IN_SELECT = (int)ODBCconst.SQL_MAX_TABLES_IN_SELECT;
+        public const int SQL_MAX_USER_NAME_LEN = (int)ODBCconst.SQL_MAX_USER_NAME_LEN;
+        public const int SQL_MAX_CHAR_LITERAL_LEN = (int)ODBCconst.SQL_MAX_CHAR_LITERAL_LEN;
+        public const int SQL_TIMEDATE_ADD_INTERVALS = (int)ODBCconst.SQL_TIMEDATE_ADD_INTERVALS;
+        public const int SQL_TIMEDATE_DIFF_INTERVALS = (int)ODBCconst.SQL_TIMEDATE_DIFF_INTERVALS;
+        public const int SQL_NEED_LONG_DATA_LEN = (int)ODBCconst.SQL_NEED_LONG_DATA_LEN;
+        public const int SQL_MAX_BINARY_LITERAL_LEN = (int)ODBCconst.SQL_MAX_BINARY_LITERAL_LEN;
+        public const int SQL_LIKE_ESCAPE_CLAUSE = (int)ODBCconst.SQL_LIKE_ESCAPE_CLAUSE;
+        public const int SQL_CATALOG_LOCATION = (int)ODBCconst.SQL_QUALIFIER_LOCATION;
+    }
+}
