@@ -201,7 +201,7 @@ namespace ODBC
 
             // X8 formats the return code as 8 hex digits. For example, SQL_ERROR (-1) shows as
             // FFFFFFFF.
-            string sMessage = sMessagePrefix + "Error[" + vnSQLResults.ToString("X8") + "]: ";
+            string sMessage = sMessagePrefix + "Error[" + ((int)vnSQLResults).ToString("X8") + "]: ";
             SQLReturnCodes vsrc;
             int nLastWin32Error;
             MessageBoxResult MsgBox;
@@ -657,7 +657,7 @@ namespace ODBC
         //***************************************************************
         public int GetInfoLong(int vfInforType)
         {
-            uint nValue = 0;
+            nint nValue = 0;
             uint MaxInformation;
             SQLReturnCodes vnSQLResults;
             if (!bConnect)
@@ -666,7 +666,7 @@ namespace ODBC
             {
                 // The value passed in is discarded, because the argument is a C# out parameter.
                 if (SQLUsefull.SQL_DRIVER_HSTMT == vfInforType)
-                    nValue = (uint)(int)hstmt;
+                    nValue = hstmt;
                 else
                     nValue = 0;
                 // 4 bytes is the size of a 32-bit value. The same variable then receives the
@@ -692,7 +692,7 @@ namespace ODBC
         //***************************************************************
         public short GetInfoShort(int vfInforType)
         {
-            uint nValue = 0;
+            nint nValue = 0;
             uint MaxInformation;
             SQLReturnCodes vnSQLResults;
             if (!bConnect)
@@ -1095,13 +1095,11 @@ namespace ODBC
                                         sText += "End ";
                                     break;
                                 case SQLUsefull.SQL_QUOTED_IDENTIFIER_CASE:
-                                    if (0 != (1 & lValue))
+                                    if (1 == lValue)
                                         sText += "Case insensitive, Stored upper ";
-                                    if (0 != (2 & lValue))
+                                    if (2 == lValue)
                                         sText += "Case insensitive, Stored lower ";
-                                    // 3 is a two-bit mask, so this label also appears whenever bit
-                                    // 1 or bit 2 is set.
-                                    if (0 != (3 & lValue))
+                                    if (3 == lValue)
                                         sText += "Case sensitive, Stored mixed ";
                                     if (0 != (4 & lValue))
                                         sText += "Case insensitive, Stored mixed ";
@@ -1256,13 +1254,11 @@ namespace ODBC
                                     // match it.
                                     if (0 == lValue)
                                         sText += "Transactions not supported ";
-                                    if (0 != (1 & lValue))
+                                    if (1 == lValue)
                                         sText += "Transactions only DML (switch, Insert, Update, Delete) ";
-                                    if (0 != (2 & lValue))
+                                    if (2 == lValue)
                                         sText += "Transactions with DDL & DML ";
-                                    // 3 is a two-bit mask, so this label also appears whenever
-                                    // value 1 or 2 is returned.
-                                    if (0 != (3 & lValue))
+                                    if (3 == lValue)
                                         sText += "Transactions only DML - DDL forces commit ";
                                     if (0 != (4 & lValue))
                                         sText += "Transactions only DML - DDL ignored ";
@@ -1309,13 +1305,11 @@ namespace ODBC
                                 case SQLUsefull.SQL_GROUP_BY:
                                     if (0 == nValue)
                                         sText += "Group By clauses not supported ";
-                                    if (0 != (1 & nValue))
+                                    if (1 == nValue)
                                         sText += "Must contain all & only non-aggregated columns in switch ";
-                                    if (0 != (2 & nValue))
+                                    if (2 == nValue)
                                         sText += "Must contain all non-aggregated columns in switch & may contain others ";
-                                    // 3 is a two-bit mask, so this label is added for values 1, 2
-                                    // and 3.
-                                    if (0 != (3 & nValue))
+                                    if (3 == nValue)
                                         sText += "Can contain any columns ";
                                     break;
                                 case SQLUsefull.SQL_NULL_COLLATION:
@@ -1358,13 +1352,11 @@ namespace ODBC
                                         sText += "Cursors preserved ";
                                     break;
                                 case SQLUsefull.SQL_IDENTIFIER_CASE:
-                                    if (0 != (1 & nValue))
+                                    if (1 == nValue)
                                         sText += "Case insensitive, Stored upper ";
-                                    if (0 != (2 & nValue))
+                                    if (2 == nValue)
                                         sText += "Case insensitive, Stored lower ";
-                                    // 3 is a two-bit mask, so this label also appears for values 1
-                                    // and 2.
-                                    if (0 != (3 & nValue))
+                                    if (3 == nValue)
                                         sText += "Case sensitive, Stored mixed ";
                                     if (0 != (4 & nValue))
                                         sText += "Case insensitive, Stored mixed ";

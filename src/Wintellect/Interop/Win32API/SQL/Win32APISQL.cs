@@ -158,14 +158,14 @@ public static extern SQLReturnCodes SQLGetFunctions(
 public static extern SQLReturnCodes SQLGetInfo(
                                         /* hdbc */      nint hdbc,
                                         /* fDirection */ short fDirection,
-                                        /* pValue */    out uint lBuffer,
+                                        /* pValue */    out nint lBuffer,
                                         /* cbValueMax */ uint nBufferLen,
                                         /* pfOut */     out uint nBufferUsed);
 
 /// <summary>
 /// This is the string form of SQLGetInfo. The StringBuilder must already have a capacity of at
 /// least nBufferLen characters, and nBufferUsed reports how many bytes the driver wrote. The
-/// overload above, with out uint, is for information types the driver returns as a number.
+/// overload above, with out nint, is for information types the driver returns as a number.
 /// </summary>
 [DllImport("odbc32.dll", EntryPoint = "SQLGetInfo",
  SetLastError = true)]

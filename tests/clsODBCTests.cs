@@ -1,0 +1,159 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using ODBC;
+using Xunit;
+
+// Runs clsODBC against unixODBC, the PostgreSQL ODBC driver and the server that tests/run.sh
+// starts; the DSNs pgunicode and pgansi are those of the odbc.ini it writes.
+public class clsODBCTests
+{
+    static readonly string User = Environment.GetEnvironmentVariable("ODBC_TEST_USER");
+    static readonly string Password = Environment.GetEnvironmentVariable("ODBC_TEST_PASSWORD");
+    static readonly string Database = Environment.GetEnvironmentVariable("ODBC_TEST_DATABASE");
+    static readonly clsODBCReferences References = clsODBCReferences.Instance;
+
+    // The declarations keep Windows' library names; here they load unixODBC and the user32 stand-in.
+    [ModuleInitializer]
+    internal static void MapLibraries()
+    {
+        NativeLibrary.SetDllImportResolver(typeof(clsODBC).Assembly, (name, assembly, path) =>
+            name == "odbc32.dll" ? NativeLibrary.Load("libodbc.so.2")
+            : name == "user32.dll" ? NativeLibrary.Load(Environment.GetEnvironmentVariable("ODBC_TEST_USER32"))
+            : IntPtr.Zero);
+    }
+
+    // As btnOpenConnection_Click of the data source window opens a DSN.
+    static clsODBC OpenDSN(string sDSN)
+    {
+        clsODBC CODBC = new clsODBC(References);
+        CODBC.AllocEnv();
+        CODBC.AllocConnect();
+        Assert.True(CODBC.Connect(sDSN, User, Password));
+        CODBC.AllocStmt();
+        return CODBC;
+    }
+
+    static string Shown(Action action)
+    {
+        TextWriter error = Console.Error;
+        StringWriter shown = new StringWriter();
+        Console.SetError(shown);
+        try { action(); }
+        finally { Console.SetError(error); }
+        return shown.ToString();
+    }
+
+    static string Information(clsODBC CODBC, int nInformationType)
+    {
+        return CODBC.InformationString((int)References.nInformation[nInformationType]);
+    }
+
+    [Fact]
+    public void DataSourcesListEachDSNWithItsDriver()
+    {
+        clsODBC CODBC = new clsODBC(References);
+        int nDataSources = CODBC.DataSources();
+        var sources = Enumerable.Range(0, nDataSources).ToDictionary(CODBC.DSN, CODBC.Description);
+        Assert.Equal("PostgreSQL Unicode", sources["pgunicode"]);
+        Assert.Equal("PostgreSQL ANSI", sources["pgansi"]);
+    }
+
+    [Fact]
+    public void DriversListTheDriverWithItsAttributes()
+    {
+        clsODBC CODBC = new clsODBC(References);
+        int nDrivers = CODBC.Drivers();
+        int i = Enumerable.Range(0, nDrivers).Single(n => CODBC.Driver(n) == "PostgreSQL Unicode");
+        Assert.Equal("Description=PostgreSQL ODBC driver (Unicode version)", CODBC.Attributes(i));
+    }
+
+    [Fact]
+    public void ConnectOpensADSN()
+    {
+        clsODBC CODBC = OpenDSN("pgansi");
+        Assert.Equal("pgansi", CODBC.ConnectDSN());
+        CODBC.Delete();
+    }
+
+    [Fact]
+    public void DriverConnectOpensADriverServerAndDatabase()
+    {
+        clsODBC CODBC = new clsODBC(References);
+        CODBC.AllocEnv();
+        CODBC.AllocConnect();
+        Assert.True(CODBC.DriverConnect("PostgreSQL Unicode", "localhost", Database, User, Password));
+        Assert.Contains("DATABASE=" + Database, CODBC.ConnectStringOut());
+        CODBC.Delete();
+    }
+
+    [Fact]
+    public void AWrongPasswordShowsTheDriversError()
+    {
+        clsODBC CODBC = new clsODBC(References);
+        CODBC.AllocEnv();
+        CODBC.AllocConnect();
+        bool bConnect = true;
+        string shown = Shown(() => bConnect = CODBC.Connect("pgunicode", User, "wrong"));
+        Assert.False(bConnect);
+        Assert.Contains("SQLConnect: Error[FFFFFFFF]", shown);
+        Assert.Contains("password authentication failed", shown);
+        Assert.Contains("sSQLState[08001]", shown);
+        CODBC.Delete();
+    }
+
+    [Fact]
+    public void FunctionsTellWhatTheDriverHas()
+    {
+        clsODBC CODBC = OpenDSN("pgunicode");
+        CODBC.Functions();
+        Assert.True(CODBC.Function((int)ODBCconst.SQL_API_SQLCONNECT));
+        Assert.True(CODBC.Function((int)ODBCconst.SQL_API_SQLGETINFO));
+        CODBC.Delete();
+    }
+
+    [Fact]
+    public void InformationIsDecodedIntoWords()
+    {
+        clsODBC CODBC = OpenDSN("pgunicode");
+        string shown = Shown(CODBC.Information);
+        Assert.Equal("PostgreSQL", Information(CODBC, SQLUsefull.SQL_DBMS_NAME));
+        Assert.Equal("pgunicode", Information(CODBC, SQLUsefull.SQL_DATA_SOURCE_NAME));
+        Assert.Contains("Concat ", Information(CODBC, SQLUsefull.SQL_STRING_FUNCTIONS));
+        Assert.Matches("^[0-9A-F]{8}$", Information(CODBC, SQLUsefull.SQL_DRIVER_HSTMT));
+        CODBC.Delete();
+    }
+
+    [Fact]
+    public void EnumeratedInformationGivesOneLabel()
+    {
+        clsODBC CODBC = OpenDSN("pgunicode");
+        CODBC.Information();
+        Assert.Equal("Case insensitive, Stored lower ", Information(CODBC, SQLUsefull.SQL_IDENTIFIER_CASE));
+        Assert.Equal("Case sensitive, Stored mixed ", Information(CODBC, SQLUsefull.SQL_QUOTED_IDENTIFIER_CASE));
+        Assert.Equal("Transactions with DDL & DML ", Information(CODBC, SQLUsefull.SQL_TXN_CAPABLE));
+        CODBC.Delete();
+    }
+
+    [Fact]
+    public void FunctionRowsLineUpWithTheGetInformationWalk()
+    {
+        clsODBC CODBC = new clsODBC(References);
+        var rows = Enumerable.Range(1, CODBC.FunctionsUsed()).Select(CODBC.FunctionName).Where(s => null != s);
+        var walk = Enumerable.Range(1, CODBC.FunctionsUsed()).Where(CODBC.FunctionExists)
+            .Select(n => CODBC.FunctionName((int)References.nFunctions[n]));
+        Assert.Equal(56, rows.Count());
+        Assert.Equal(rows, walk);
+    }
+
+    [Fact]
+    public void EveryInformationNameHasARowWithNoGap()
+    {
+        clsODBC CODBC = new clsODBC(References);
+        Assert.All(Enumerable.Range(1, CODBC.InformationUsed()), i => Assert.NotNull(CODBC.InformationName(i)));
+        var rows = Enumerable.Range(0, CODBC.InformationUsed() + 1).Select(n => (int)References.nInformation[n]).Where(p => 0 != p);
+        Assert.Equal(Enumerable.Range(1, CODBC.InformationUsed()), rows.OrderBy(p => p));
+    }
+}
