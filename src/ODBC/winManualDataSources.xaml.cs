@@ -81,7 +81,7 @@ namespace ODBC
                     }
                     COpenODBC.Information();
                     int nLine2 = 0;
-                    for (int i = 1; i < COpenODBC.InformationUsed(); i++)
+                    for (int i = 1; i <= COpenODBC.InformationUsed(); i++)
                     {
                         if (null != COpenODBC.InformationName(i))
                         {
@@ -266,7 +266,7 @@ namespace ODBC
         {
             clsODBC CNewODBC = new clsODBC(CODBCReferences);
             nDrivers = CNewODBC.Drivers();
-            nDriversLenMax = 0;
+            nDriversLenMax = "Data Source Name".Length;
 
             if (0 < nDrivers)
             {
@@ -282,7 +282,7 @@ namespace ODBC
                         nDriversLenMax = sDrivers[i].Length;
                 }
 
-                string sBlanks = new string(' ', nDriversLenMax);
+                string sBlanks = new string(' ', Math.Max(nDriversLenMax, 31));
                 // SortedSet orders the rows alphabetically and silently drops exact duplicate
                 // rows.
                 SortedSet<string> DriverList = new SortedSet<string>();

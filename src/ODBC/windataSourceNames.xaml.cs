@@ -32,8 +32,9 @@ namespace ODBC
         /// </summary>
         private int nDataSources;
         /// <summary>
-        /// Width of the longest DSN. Each row in lbDataSourceNames keeps the name in the first
-        /// nDataSourcesLenMax characters, so Substring(0, nDataSourcesLenMax).Trim() gets it back.
+        /// Width of the longest DSN, or of the header where that is wider. Each row in
+        /// lbDataSourceNames keeps the name in the first nDataSourcesLenMax characters, so
+        /// Substring(0, nDataSourcesLenMax).Trim() gets it back.
         /// </summary>
         private int nDataSourcesLenMax;
         /// <summary>
@@ -118,9 +119,7 @@ namespace ODBC
                     CODBC.Information();
                     int iListBoxInformation = 0;
 
-                    // Uses < where InitializeDataSources uses <=, so the highest information
-                    // number is not revisited here.
-                    for (int nInformationType = 1; nInformationType < CODBC.InformationUsed(); nInformationType++)
+                    for (int nInformationType = 1; nInformationType <= CODBC.InformationUsed(); nInformationType++)
                     {
                         if (null != CODBC.InformationName((uint)nInformationType))
                         {
@@ -273,7 +272,7 @@ namespace ODBC
             // load datasources
             clsODBC CODBC = new clsODBC(CODBCReferences);
             nDataSources = CODBC.DataSources();
-            nDataSourcesLenMax = 0;
+            nDataSourcesLenMax = "Data Source Name".Length;
 
             if (0 < nDataSources)
             {
@@ -289,16 +288,14 @@ namespace ODBC
                         nDataSourcesLenMax = sDataSourceNames[i].Length;
                 }
 
-                // This blank string is also used for the fixed 31-column padding below. That needs
-                // nDataSourcesLenMax >= 31, or Substring throws.
-                string sSpaces = new string(' ', nDataSourcesLenMax);                                       // Create blank string
+                // This blank string is also used for the fixed 31-column padding below.
+                string sSpaces = new string(' ', Math.Max(nDataSourcesLenMax, 31));                         // Create blank string
                 SortedSet<string> L = new SortedSet<string>();                                              // Create sorted set
                 // Each name is padded to width+1 so descriptions line up in the Courier New list.
                 // A SortedSet drops duplicate rows, which would leave ElementAt short below.
                 for (int i = 0; i < nDataSources; i++)
                     L.Add(sDataSourceNames[i] + sSpaces.Substring(0, (1 + nDataSourcesLenMax - sDataSourceNames[i].Length)) + sDataSourceDescriptions[i]);    // Build sorted set of ListBox items
-                // The header pads "Data Source Name" to the same column, which needs a width of at
-                // least 15.
+                // The header pads "Data Source Name" to the same column.
                 lbDataSourceNames.Items.Add("Data Source Name" + sSpaces.Substring(0, (1 + nDataSourcesLenMax - "Data Source Name".Length)) + "Description");
                 for (int i = 0; i < nDataSources; i++)
                     lbDataSourceNames.Items.Add(L.ElementAt(i).ToString());                                 // Build ListBox out of sorted set
