@@ -123,14 +123,8 @@ public class clsODBCTests
         Assert.Equal("pgunicode", Information(CODBC, SQLUsefull.SQL_DATA_SOURCE_NAME));
         Assert.Contains("Concat ", Information(CODBC, SQLUsefull.SQL_STRING_FUNCTIONS));
         Assert.Matches("^[0-9A-F]{8}$", Information(CODBC, SQLUsefull.SQL_DRIVER_HSTMT));
-        CODBC.Delete();
-    }
-
-    [Fact]
-    public void EnumeratedInformationGivesOneLabel()
-    {
-        clsODBC CODBC = OpenDSN("pgunicode");
-        CODBC.Information();
+        Assert.Equal("", shown);
+        // Enumerated values, not bitmasks: each gives its one label.
         Assert.Equal("Case insensitive, Stored lower ", Information(CODBC, SQLUsefull.SQL_IDENTIFIER_CASE));
         Assert.Equal("Case sensitive, Stored mixed ", Information(CODBC, SQLUsefull.SQL_QUOTED_IDENTIFIER_CASE));
         Assert.Equal("Transactions with DDL & DML ", Information(CODBC, SQLUsefull.SQL_TXN_CAPABLE));
