@@ -25,6 +25,7 @@ CREATE DATABASE :"database" OWNER :"user";
 SQL
 
 work=$(mktemp -d)
+trap 'rm -rf "$work"' EXIT
 # unixODBC reads ODBCINI from the C environment, so it is set before the test process starts.
 export ODBCINI="$work/odbc.ini"
 cat > "$ODBCINI" <<INI
