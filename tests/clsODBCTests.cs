@@ -7,7 +7,7 @@ using ODBC;
 using Xunit;
 
 // Runs clsODBC against unixODBC, the PostgreSQL ODBC driver and the server that tests/run.sh
-// starts; the DSNs pgunicode and pgansi are those of the odbc.ini it writes.
+// starts; the DSNs pgunicode, pgansi and pgsettings are those of the odbc.ini it writes.
 public class clsODBCTests
 {
     static readonly string User = Environment.GetEnvironmentVariable("ODBC_TEST_USER");
@@ -79,6 +79,17 @@ public class clsODBCTests
     }
 
     [Fact]
+    public void ConnectAcceptsAConnectionThatOpensWithInfo()
+    {
+        clsODBC CODBC = null;
+        // The server rejects the DSN's ConnSettings, so SQLConnect answers SQL_SUCCESS_WITH_INFO.
+        string shown = Shown(() => CODBC = OpenDSN("pgsettings"));
+        Assert.Equal("", shown);
+        Assert.Equal("pgsettings", CODBC.ConnectDSN());
+        CODBC.Delete();
+    }
+
+    [Fact]
     public void DriverConnectOpensADriverServerAndDatabase()
     {
         clsODBC CODBC = new clsODBC(References);
@@ -105,6 +116,22 @@ public class clsODBCTests
     }
 
     [Fact]
+    public void AMessageLongerThanTheBufferStillShows()
+    {
+        clsODBC CODBC = new clsODBC(References);
+        CODBC.AllocEnv();
+        CODBC.AllocConnect();
+        string label = new string('a', 60);
+        string sServer = label + "." + label + "." + label + ".example";
+        bool bConnect = true;
+        string shown = Shown(() => bConnect = CODBC.DriverConnect("PostgreSQL Unicode", sServer, Database, User, Password));
+        Assert.False(bConnect);
+        Assert.Contains("could not translate host name", shown);
+        Assert.Contains("sSQLState[08001]", shown);
+        CODBC.Delete();
+    }
+
+    [Fact]
     public void FunctionsTellWhatTheDriverHas()
     {
         clsODBC CODBC = OpenDSN("pgunicode");
@@ -122,6 +149,7 @@ public class clsODBCTests
         Assert.Equal("PostgreSQL", Information(CODBC, SQLUsefull.SQL_DBMS_NAME));
         Assert.Equal("pgunicode", Information(CODBC, SQLUsefull.SQL_DATA_SOURCE_NAME));
         Assert.Contains("Concat ", Information(CODBC, SQLUsefull.SQL_STRING_FUNCTIONS));
+        Assert.StartsWith("Abs ", Information(CODBC, SQLUsefull.SQL_NUMERIC_FUNCTIONS));
         Assert.Matches("^[0-9A-F]{8}$", Information(CODBC, SQLUsefull.SQL_DRIVER_HSTMT));
         Assert.Equal("", shown);
         // Enumerated values, not bitmasks: each gives its one label.

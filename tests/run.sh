@@ -38,6 +38,12 @@ Database=$ODBC_TEST_DATABASE
 Driver=PostgreSQL ANSI
 Servername=localhost
 Database=$ODBC_TEST_DATABASE
+
+[pgsettings]
+Driver=PostgreSQL Unicode
+Servername=localhost
+Database=$ODBC_TEST_DATABASE
+ConnSettings=SET nosuchsetting = 1;
 INI
 
 export ODBC_TEST_USER32="$work/libuser32.so"

@@ -193,7 +193,6 @@ namespace ODBC
         {
             uint uElement;
             uint nNativeError;
-            string sError = "";
 
             StringBuilder sMessageText = new StringBuilder(512);
             // Holds the five-character SQLSTATE code.
@@ -208,28 +207,20 @@ namespace ODBC
             try
             {
                 // The buffer length passed is 256, while the builder starts at capacity 512.
-                // uElement receives the message length used in the Substring below.
+                // A longer message comes back cut at the buffer, with SQL_SUCCESS_WITH_INFO.
                 vsrc = Win32APISQL.SQLError(henv, hdbc, hstmt, sSQLState, out nNativeError, sMessageText,
                                256, out uElement);
                 // 0 is SQL_SUCCESS, compared through the short cast.
                 if (0 == (short)vsrc || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == vsrc)
                 {
-                    // Trims the buffer to the length the driver reported.
-                    sMessage += "\r\n" + sMessageText.ToString().Substring(0, (int)uElement);
-                    while (SQLReturnCodes.SQL_SUCCESS_WITH_INFO == vsrc)
-                    {
-                        vsrc = Win32APISQL.SQLError(henv, hdbc, hstmt, sSQLState, out nNativeError, sMessageText,
-                                       256, out uElement);
-                        if (0 == (short)vsrc || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == vsrc)
-                            sMessage = sMessage + sError.Substring(0, (int)uElement);
-                    }
+                    sMessage += "\r\n" + sMessageText.ToString();
                 }
                 // nNativeError is the driver's native error code, shown as 8 hex digits.
                 MessageBox.Show(sMessage + "\r\nsSQLState[" + sSQLState.ToString() + "], SQLResults[" + nNativeError.ToString("X8") + "]", consTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
             }
             catch
             {
-                // An exception during reporting, such as an out-of-range Substring, ends up here.
+                // An exception during reporting ends up here.
                 nLastWin32Error = Marshal.GetLastWin32Error();
                 MsgBox = MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
             }
@@ -244,7 +235,7 @@ namespace ODBC
                 SQLReturnCodes vnSQLResults;
                 vnSQLResults = Win32APISQL.SQLConnect(hdbc, sDSN, SQLUsefull.SQL_NTS,
                                 sUserid, SQLUsefull.SQL_NTS, sPassword, SQLUsefull.SQL_NTS);
-                if (SQLReturnCodes.SQL_SUCCESS == vnSQLResults)
+                if (SQLReturnCodes.SQL_SUCCESS == vnSQLResults || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == vnSQLResults)
                 {
                     // Recorded only on success, so ConnectDSN reflects the last DSN that actually
                     // connected.
@@ -424,7 +415,7 @@ namespace ODBC
                 // Prepare connection
                 vnSQLResults = Win32APISQL.SQLDriverConnect(hdbc, Win32APISQL.GetActiveWindow(), sConnectString, (short)sConnectString.Length, connStrOut, connStrOutMax, out connStrOutUsed,
                     0);
-                // Unlike Connect, this also accepts SQL_SUCCESS_WITH_INFO as connected.
+                // Like Connect, this also accepts SQL_SUCCESS_WITH_INFO as connected.
                 if (0 == (short)vnSQLResults || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == vnSQLResults)
                 {
                     // The completed connection string as returned by the driver.
@@ -1007,8 +998,8 @@ namespace ODBC
                                         sText += "Unlock ";
                                     break;
                                 case SQLUsefull.SQL_NUMERIC_FUNCTIONS:
-                                    // Bit 1 has no label here, so that capability never appears in
-                                    // the text.
+                                    if (0 != (1 & lValue))
+                                        sText += "Abs ";
                                     if (0 != (2 & lValue))
                                         sText += "ACos ";
                                     if (0 != (4 & lValue))
