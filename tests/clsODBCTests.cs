@@ -25,12 +25,19 @@ public class clsODBCTests
             : IntPtr.Zero);
     }
 
-    // As btnOpenConnection_Click of the data source window opens a DSN.
-    static clsODBC OpenDSN(string sDSN)
+    // The environment and connection handles that both windows allocate before connecting.
+    static clsODBC Allocated()
     {
         clsODBC CODBC = new clsODBC(References);
         CODBC.AllocEnv();
         CODBC.AllocConnect();
+        return CODBC;
+    }
+
+    // As btnOpenConnection_Click of the data source window opens a DSN.
+    static clsODBC OpenDSN(string sDSN)
+    {
+        clsODBC CODBC = Allocated();
         Assert.True(CODBC.Connect(sDSN, User, Password));
         CODBC.AllocStmt();
         return CODBC;
@@ -92,9 +99,7 @@ public class clsODBCTests
     [Fact]
     public void DriverConnectOpensADriverServerAndDatabase()
     {
-        clsODBC CODBC = new clsODBC(References);
-        CODBC.AllocEnv();
-        CODBC.AllocConnect();
+        clsODBC CODBC = Allocated();
         Assert.True(CODBC.DriverConnect("PostgreSQL Unicode", "localhost", Database, User, Password));
         Assert.Contains("DATABASE=" + Database, CODBC.ConnectStringOut());
         CODBC.Delete();
@@ -103,9 +108,7 @@ public class clsODBCTests
     [Fact]
     public void AWrongPasswordShowsTheDriversError()
     {
-        clsODBC CODBC = new clsODBC(References);
-        CODBC.AllocEnv();
-        CODBC.AllocConnect();
+        clsODBC CODBC = Allocated();
         bool bConnect = true;
         string shown = Shown(() => bConnect = CODBC.Connect("pgunicode", User, "wrong"));
         Assert.False(bConnect);
@@ -118,9 +121,7 @@ public class clsODBCTests
     [Fact]
     public void AMessageLongerThanTheBufferStillShows()
     {
-        clsODBC CODBC = new clsODBC(References);
-        CODBC.AllocEnv();
-        CODBC.AllocConnect();
+        clsODBC CODBC = Allocated();
         string label = new string('a', 60);
         string sServer = label + "." + label + "." + label + ".example";
         bool bConnect = true;
