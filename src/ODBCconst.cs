@@ -714,7 +714,7 @@ public enum ODBCconst
 
     SQL_UB_OFF = 0,
     SQL_UB_ON = 1,
-    SQL_UB_DEFAULT = SQL_UB_ON,
+    SQL_UB_DEFAULT = SQL_UB_OFF,
 
     /* These are the values for SQLGetConnectAttr */
 

@@ -1,9 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using ODBC;
+using Win32APISQL = Wintellect.Interop.Win32API.SQL.Win32APISQL;
 using Xunit;
 
 // Runs clsODBC against unixODBC, the PostgreSQL ODBC driver and the server that tests/run.sh
@@ -66,6 +68,9 @@ public class clsODBCTests
         var sources = Enumerable.Range(0, nDataSources).ToDictionary(CODBC.DSN, CODBC.Description);
         Assert.Equal("PostgreSQL Unicode", sources["pgunicode"]);
         Assert.Equal("PostgreSQL ANSI", sources["pgansi"]);
+        // After Delete, the next enumeration lists the same sources from index 0 again.
+        CODBC.Delete();
+        Assert.Equal(sources, Enumerable.Range(0, CODBC.DataSources()).ToDictionary(CODBC.DSN, CODBC.Description));
     }
 
     [Fact]
@@ -74,7 +79,8 @@ public class clsODBCTests
         clsODBC CODBC = new clsODBC(References);
         int nDrivers = CODBC.Drivers();
         int i = Enumerable.Range(0, nDrivers).Single(n => CODBC.Driver(n) == "PostgreSQL Unicode");
-        Assert.Equal("Description=PostgreSQL ODBC driver (Unicode version)", CODBC.Attributes(i));
+        Assert.StartsWith("Description=PostgreSQL ODBC driver (Unicode version); Driver=psqlodbcw.so; ", CODBC.Attributes(i));
+        Assert.Equal(CODBC.Attributes(i), CODBC.Attributes((uint)i));
     }
 
     [Fact]
@@ -139,6 +145,11 @@ public class clsODBCTests
         CODBC.Functions();
         Assert.True(CODBC.Function((int)ODBCconst.SQL_API_SQLCONNECT));
         Assert.True(CODBC.Function((int)ODBCconst.SQL_API_SQLGETINFO));
+        // The array form takes every function's flag at once.
+        ushort[] pfExists = new ushort[100];
+        nint hdbc = (nint)typeof(clsODBC).GetField("hdbc", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(CODBC);
+        Win32APISQL.SQLGetFunctions(hdbc, (short)ODBCconst.SQL_API_ALL_FUNCTIONS, pfExists);
+        Assert.Equal(1, pfExists[(int)ODBCconst.SQL_API_SQLCONNECT]);
         CODBC.Delete();
     }
 

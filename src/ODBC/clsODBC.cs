@@ -177,15 +177,12 @@ namespace ODBC
         //***************************************************************
         public string Attributes(uint vnAttributes)
         {
-            // Rejects 0 and values above nDataSources. For example, with 3 data sources, indexes
-            // 1..3 pass.
-            if (1 > vnAttributes || nDataSources < vnAttributes)
+            // Counts from 0 like the int overload. For example, with 3 drivers, indexes 0..2 pass.
+            if (nDrivers <= vnAttributes)
             {
                 return "";
             }
-            // GetRange returns an ArrayList, so ToString here yields the collection's type name
-            // rather than the element text.
-            return sAttributes.GetRange((int)vnAttributes, 1).ToString();
+            return sAttributes[(int)vnAttributes].ToString();
         }
 
         //***************************************************************
@@ -298,18 +295,14 @@ namespace ODBC
             int nLastWin32Error;
             MessageBoxResult MyMsg;
 
-            // The lists are reset to a single "" placeholder, and the count is set to 0 so that
-            // DataSources will enumerate again.
+            // The lists are emptied, and the count is set to 0 so that DataSources will enumerate
+            // again from index 0.
             if (0 < nDataSources)
             {
                 // delete names
                 sDSNs.Clear();
-                // After this placeholder, a later enumeration appends behind it, so index 0 no
-                // longer holds the first DSN.
-                sDSNs.Add("");
                 // delete descriptions
                 sDescriptions.Clear();
-                sDescriptions.Add("");
                 // clear number of entries
                 nDataSources = 0;
             }
@@ -452,11 +445,10 @@ namespace ODBC
         {
             short MaxInformation, vnNameLengthUsed;
             int vnDSN;
-            // The builders start small (32 and 128 characters) while 255 is passed as the buffer
-            // length. The builders must hold the reported lengths for the ToString(0, length)
-            // calls to succeed.
-            StringBuilder connStrDataSourceName = new StringBuilder(32);
-            StringBuilder connStrDataSourceDescription = new StringBuilder(128);
+            // The builders hold the 255 characters passed as the buffer length, plus the
+            // terminator, so the ToString(0, length) calls succeed.
+            StringBuilder connStrDataSourceName = new StringBuilder(256);
+            StringBuilder connStrDataSourceDescription = new StringBuilder(256);
             try
             {
                 if (0 == nDataSources)
@@ -527,8 +519,9 @@ namespace ODBC
             short MaxInformation, NameLengthUsed;
             uint nCount;
             // The attribute block is a series of null-terminated key=value pairs, so a large
-            // buffer (10239 usable characters) is allocated for it.
-            StringBuilder connStrName = new StringBuilder(10240);
+            // buffer (10239 usable bytes) is allocated for it. It is a byte array, because a
+            // StringBuilder would stop at the first null.
+            byte[] connStrName = new byte[10240];
             StringBuilder connStrNameAttribute = new StringBuilder(256);
             try
             {
@@ -545,10 +538,10 @@ namespace ODBC
                     while (SQLReturnCodes.SQL_SUCCESS == vnFetchResults)
                     {
                         nCount++;
-                        // append Drivers
-                        sAttributes.Add(connStrName.ToString());
+                        // append Drivers, with the attribute pairs separated by "; "
+                        sAttributes.Add(Encoding.Default.GetString(connStrName, 0, MaxInformation).TrimEnd('\0').Replace("\0", "; "));
                         sDrivers.Add(connStrNameAttribute.ToString(0, NameLengthUsed));
-                        connStrName.Clear();
+                        Array.Clear(connStrName, 0, connStrName.Length);
                         connStrNameAttribute.Clear();
                         vnFetchResults = Win32APISQL.SQLDrivers(henv, SQLUsefull.SQL_FETCH_NEXT, connStrNameAttribute, 255, out NameLengthUsed, connStrName, 10239, out MaxInformation);
                     }
@@ -655,7 +648,7 @@ namespace ODBC
                 return 0;
             try
             {
-                // The value passed in is discarded, because the argument is a C# out parameter.
+                // The value passed in is the input that SQL_DRIVER_HSTMT asks for.
                 if (SQLUsefull.SQL_DRIVER_HSTMT == vfInforType)
                     nValue = hstmt;
                 else
@@ -663,7 +656,7 @@ namespace ODBC
                 // 4 bytes is the size of a 32-bit value. The same variable then receives the
                 // length the driver actually wrote.
                 MaxInformation = 4;
-                vnSQLResults = Win32APISQL.SQLGetInfo(hdbc, (short)vfInforType, out nValue, MaxInformation, out MaxInformation);
+                vnSQLResults = Win32APISQL.SQLGetInfo(hdbc, (short)vfInforType, ref nValue, MaxInformation, out MaxInformation);
                 if (SQLReturnCodes.SQL_SUCCESS == vnSQLResults)
                 {
                     // longs are returned overwriting the input value
@@ -693,7 +686,7 @@ namespace ODBC
                 nValue = 0;
                 // A length of 1 is passed, although the caller expects a 16-bit value.
                 MaxInformation = 1;
-                vnSQLResults = Win32APISQL.SQLGetInfo(hdbc, (short)vfInforType, out nValue, MaxInformation, out MaxInformation);
+                vnSQLResults = Win32APISQL.SQLGetInfo(hdbc, (short)vfInforType, ref nValue, MaxInformation, out MaxInformation);
                 if (SQLReturnCodes.SQL_SUCCESS == vnSQLResults)
                 {
                     // shorts are returned overwriting the input value

@@ -84,7 +84,7 @@ public static extern SQLReturnCodes SQLDrivers(
                                         /* szDriverDesc */ StringBuilder szDriverDesc,
                                         /* cdDriverDescMax */ short cbDriverDescMax,
                                         out /* *cdDriverDesc */ short cbDriverDescription,
-                                        /* szDriverAttr */ StringBuilder szDriverAttr,
+                                        /* szDriverAttr */ byte[] szDriverAttr,
                                         /* cbDriverAttrMax */ short cbDriverAttrMax,
                                         out /* *cbDriverAttr */ short cbDrvRaTTR);
 //
@@ -138,7 +138,7 @@ public static extern SQLReturnCodes SQLFreeStmt(
 public static extern SQLReturnCodes SQLGetFunctions(
                                         /* hdbc */      nint hdbc,
                                         /* fFunction */ short fDirection,
-                                        /* pfExists */  out ushort[] pfExists);
+                                        /* pfExists */  [Out] ushort[] pfExists);
 
 /// <summary>
 /// This overload takes a single out ushort. It serves a call for one function code, where the
@@ -158,14 +158,14 @@ public static extern SQLReturnCodes SQLGetFunctions(
 public static extern SQLReturnCodes SQLGetInfo(
                                         /* hdbc */      nint hdbc,
                                         /* fDirection */ short fDirection,
-                                        /* pValue */    out nint lBuffer,
+                                        /* pValue */    ref nint lBuffer,
                                         /* cbValueMax */ uint nBufferLen,
                                         /* pfOut */     out uint nBufferUsed);
 
 /// <summary>
 /// This is the string form of SQLGetInfo. The StringBuilder must already have a capacity of at
 /// least nBufferLen characters, and nBufferUsed reports how many bytes the driver wrote. The
-/// overload above, with out nint, is for information types the driver returns as a number.
+/// overload above, with ref nint, is for information types the driver returns as a number.
 /// </summary>
 [DllImport("odbc32.dll", EntryPoint = "SQLGetInfo",
  SetLastError = true)]
