@@ -29,6 +29,8 @@ namespace ODBC
             // the dialog closes by itself once.
             dispatcherTimer.Interval = new TimeSpan(0,0,10);            // fire once after 10 seconds
             dispatcherTimer.Start();
+            // Closing early by a click stops the timer, so it no longer holds the closed window.
+            Closed += (sender, e) => dispatcherTimer?.Stop();
         }
         void dispatcherTimer_Tick(object sender, EventArgs e)
         {

@@ -115,9 +115,8 @@ namespace ODBC
 
         private void btnOpenConnection_Click(object sender, RoutedEventArgs e)
         {
-            // Index 0 is the header row, so only a selected driver row leads to a useful
-            // connection attempt.
-            if (0 >= lbDrivers.Items.Count || 0 > lbDrivers.SelectedIndex)
+            // Index 0 is the header row, so it cannot be chosen as a driver.
+            if (0 >= lbDrivers.Items.Count || 0 >= lbDrivers.SelectedIndex)
             {
                 MessageBox.Show("Please select a driver and try again.", "Information for ODBC", MessageBoxButton.OK,
                     MessageBoxImage.Exclamation);
@@ -130,7 +129,7 @@ namespace ODBC
             }
             else
             {
-                clsODBC CNewODBC;
+                clsODBC CNewODBC = null;
                 DisableAllButtonsOnForm();
                 try
                 {
@@ -144,18 +143,21 @@ namespace ODBC
                     if (CNewODBC.DriverConnect(sDriver, txtServer.Text.ToString(), txtDatabase.Text.ToString(),
                                                txtUserid.Text.ToString(), txtPassword.Password.ToString()))
                     {
+                        // Hashtable.Add throws on a duplicate key, so opening the same driver,
+                        // server and database twice is reported through the catch below, before
+                        // the open list gets a second row.
+                        ODBCSources.Add(sDriver + "|" + txtServer.Text.ToString() + "|" + txtDatabase.Text.ToString(), CNewODBC);
                         // The display text and the dictionary key must stay identical, because the
                         // other handlers look up the connection by the selected text.
                         lbDriversOpen.Items.Add(sDriver + "|" + txtServer.Text.ToString() + "|" + txtDatabase.Text.ToString());
                         // A statement handle is only allocated once the connection has succeeded.
                         CNewODBC.AllocStmt();
-                        // Hashtable.Add throws on a duplicate key, so opening the same driver,
-                        // server and database twice is reported through the catch below.
-                        ODBCSources.Add(sDriver + "|" + txtServer.Text.ToString() + "|" + txtDatabase.Text.ToString(), CNewODBC);
                     }
                 }
                 catch (Exception e2)
                 {
+                    // Releases the connection that was not kept.
+                    CNewODBC.Delete();
                     MessageBox.Show("Error: " + e2.Message, "Information About ODBC", MessageBoxButton.OK,
                         MessageBoxImage.Exclamation);
                 }
@@ -199,11 +201,12 @@ namespace ODBC
                 bool? retval = dlg.ShowDialog();
                 if (true == retval)
                 {
+                    System.IO.StreamWriter File = null;
                     try
                     {
                         clsODBC COpenODBC = (clsODBC) ODBCSources[sActiveDriver];
                         // Passing false overwrites any existing file instead of appending to it.
-                        System.IO.StreamWriter File = new System.IO.StreamWriter(dlg.FileName, false);
+                        File = new System.IO.StreamWriter(dlg.FileName, false);
                         File.WriteLine("Information About ODBC");
                         File.WriteLine("Data Soure: " + sActiveDriver);
                         File.WriteLine("Connect String: " + COpenODBC.ConnectStringOut());
@@ -227,6 +230,11 @@ namespace ODBC
                     {
                         MessageBox.Show("Error: " + e2.Message, "Information About ODBC", MessageBoxButton.OK,
                             MessageBoxImage.Exclamation);
+                    }
+                    finally
+                    {
+                        if (null != File)
+                            File.Close();
                     }
                 }
             }
@@ -331,12 +339,11 @@ namespace ODBC
         
         private void Window_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Starts at 1 to skip the header row. Each key is the trimmed driver name from the
-            // padded row.
-            for(int i = 1; i < lbDrivers.Items.Count; i++ )
+            // Each key is the "driver|server|database" text of a row in the open list.
+            for(int i = 0; i < lbDriversOpen.Items.Count; i++ )
             {
-                string sDriver = (string)lbDrivers.Items[i];
-                ODBCSources.Remove(sDriver.Substring(0, nDriversLenMax).Trim());
+                string sDriver = (string)lbDriversOpen.Items[i];
+                ODBCSources.Remove(sDriver);
             }
             CODBCReferences = null;
             Application.Current.Shutdown();

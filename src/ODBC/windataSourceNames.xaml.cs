@@ -172,16 +172,19 @@ namespace ODBC
                     CODBC.AllocConnect();
 
                     // The handle is kept in ODBCSources only on a successful connect. After a
-                    // failed connect it is dropped with no further call.
+                    // failed connect it is dropped with no further call. Hashtable.Add throws on a
+                    // DSN that is already open, before the open list gets a second row.
                     if (CODBC.Connect(sDataSource, txtUserid.Text.ToString(), txtPassword.Password.ToString()))
                     {
+                        ODBCSources.Add(sDataSource, CODBC);
                         lbDataSourcesOpen.Items.Add(sDataSource);
                         CODBC.AllocStmt();
-                        ODBCSources.Add(sDataSource, CODBC);
                     }
                 }
                 catch (Exception ex)
                 {
+                    // Releases the connection that was not kept.
+                    CODBC.Delete();
                     MessageBox.Show("Error: " + ex.Message, "Information About ODBC", MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 }
                 finally
@@ -216,10 +219,11 @@ namespace ODBC
 
                 if (OpenFileResult == true)
                 {
+                    StreamWriter FTmpOut = null;
                     try
                     {
                         clsODBC CODBC = (clsODBC)ODBCSources[sActiveDataSource];
-                        StreamWriter FTmpOut = new StreamWriter(diaOpenFile.FileName, false);
+                        FTmpOut = new StreamWriter(diaOpenFile.FileName, false);
 
                         FTmpOut.WriteLine("Information About ODBC");
                         FTmpOut.WriteLine("Data Soure: " + sActiveDataSource);
@@ -242,6 +246,11 @@ namespace ODBC
                     catch (Exception ex)
                     {
                         MessageBox.Show("Error: " + ex.Message, "Information About ODBC", MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                    }
+                    finally
+                    {
+                        if (null != FTmpOut)
+                            FTmpOut.Close();
                     }
                 }
             }
@@ -292,12 +301,12 @@ namespace ODBC
                 string sSpaces = new string(' ', Math.Max(nDataSourcesLenMax, 31));                         // Create blank string
                 SortedSet<string> L = new SortedSet<string>();                                              // Create sorted set
                 // Each name is padded to width+1 so descriptions line up in the Courier New list.
-                // A SortedSet drops duplicate rows, which would leave ElementAt short below.
+                // A SortedSet drops duplicate rows, so the rows below are counted by L.Count.
                 for (int i = 0; i < nDataSources; i++)
                     L.Add(sDataSourceNames[i] + sSpaces.Substring(0, (1 + nDataSourcesLenMax - sDataSourceNames[i].Length)) + sDataSourceDescriptions[i]);    // Build sorted set of ListBox items
                 // The header pads "Data Source Name" to the same column.
                 lbDataSourceNames.Items.Add("Data Source Name" + sSpaces.Substring(0, (1 + nDataSourcesLenMax - "Data Source Name".Length)) + "Description");
-                for (int i = 0; i < nDataSources; i++)
+                for (int i = 0; i < L.Count; i++)
                     lbDataSourceNames.Items.Add(L.ElementAt(i).ToString());                                 // Build ListBox out of sorted set
 
                 //Get all functions and display them in lbFunctions.
