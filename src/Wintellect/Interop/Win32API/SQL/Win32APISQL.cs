@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
-using System.Windows;
 
 namespace Wintellect.Interop.Win32API.SQL {
 //
@@ -27,7 +26,7 @@ public static extern SQLReturnCodes SQLAllocEnv(
 [DllImport("odbc32.dll", EntryPoint = "SQLAllocStmt",
  SetLastError = true)]
 public static extern SQLReturnCodes SQLAllocStmt(
-                                        /* hdbc */      nint henv,
+                                        /* hdbc */      nint hdbc,
                                         /* hstmt */     out nint hstmt);
 //
 //=============================================================================
@@ -54,11 +53,11 @@ public static extern SQLReturnCodes SQLDataSources(
                                         /* henv */ nint henv,
                                         /* fDirection */ short fDirection,
                                         /* szDSN */ StringBuilder szDSN,
-                                        /* cdDSNMax */ short cbDSNMax,
-                                        out /* *cbDNS */ short cbDSN,
+                                        /* cbDSNMax */ short cbDSNMax,
+                                        out /* *cbDSN */ short cbDSN,
                                         /* szDescription */ StringBuilder szDescription,
                                         /* cbDescriptionMax */ short cbDescriptionMax,
-                                        out /* *cbDocument */ short cbDescription);
+                                        out /* *cbDescription */ short cbDescription);
 //
 //=============================================================================
 //
@@ -68,10 +67,10 @@ public static extern SQLReturnCodes SQLDriverConnect(
                                         /* hdbc */ nint hdbc,
                                         /* hWnd */ nint hwnd,
                                         /* szCSIn */ string szCSIn,
-                                        /* cbSCInMax */ short cbcsin,
-                                        /* *pcbDOut */ StringBuilder szcsout,
+                                        /* cbCSIn */ short cbcsin,
+                                        /* szCSOut */ StringBuilder szcsout,
                                         /* cbCSOutMax */ short cbcsmax,
-                                        out /* *cbSCOut */ short cbcsout,
+                                        out /* *cbCSOut */ short cbcsout,
                                         /* fDrvrCompletion */ short fDrvrcomp);
 //
 //=============================================================================
@@ -82,11 +81,11 @@ public static extern SQLReturnCodes SQLDrivers(
                                         /* henv */ nint henv,
                                         /* fDirection */ short fDirection,
                                         /* szDriverDesc */ StringBuilder szDriverDesc,
-                                        /* cdDriverDescMax */ short cbDriverDescMax,
-                                        out /* *cdDriverDesc */ short cbDriverDescription,
+                                        /* cbDriverDescMax */ short cbDriverDescMax,
+                                        out /* *cbDriverDesc */ short cbDriverDescription,
                                         /* szDriverAttr */ byte[] szDriverAttr,
                                         /* cbDriverAttrMax */ short cbDriverAttrMax,
-                                        out /* *cbDriverAttr */ short cbDrvRaTTR);
+                                        out /* *cbDriverAttr */ short cbDriverAttr);
 //
 //=============================================================================
 //
@@ -103,7 +102,7 @@ public static extern SQLReturnCodes SQLError(
                                         /* henv */      nint henv,
                                         /* hdbc */      nint hdbc,
                                         /* hstmt */     nint hstmt,
-                                        /* szQqlState */ StringBuilder szQqlState,
+                                        /* szSqlState */ StringBuilder szSqlState,
                                         out /* *fnativeError */ uint fNativeError,
                                         /* szErrorMsg */ StringBuilder szErrorMsg,
                                         /* cbErrorMsgMax */ uint cbErrorMsgMax,
@@ -137,7 +136,7 @@ public static extern SQLReturnCodes SQLFreeStmt(
  SetLastError = true)]
 public static extern SQLReturnCodes SQLGetFunctions(
                                         /* hdbc */      nint hdbc,
-                                        /* fFunction */ short fDirection,
+                                        /* fFunction */ short fFunction,
                                         /* pfExists */  [Out] ushort[] pfExists);
 
 /// <summary>
@@ -148,7 +147,7 @@ public static extern SQLReturnCodes SQLGetFunctions(
  SetLastError = true)]
 public static extern SQLReturnCodes SQLGetFunctions(
                                         /* hdbc */      nint hdbc,
-                                        /* fFunction */ short fDirection,
+                                        /* fFunction */ short fFunction,
                                         /* pfExists */  out ushort pfExists);
 //                                     
 //=============================================================================
@@ -157,7 +156,7 @@ public static extern SQLReturnCodes SQLGetFunctions(
  SetLastError = true)]
 public static extern SQLReturnCodes SQLGetInfo(
                                         /* hdbc */      nint hdbc,
-                                        /* fDirection */ short fDirection,
+                                        /* fInfoType */ short fInfoType,
                                         /* pValue */    ref nint lBuffer,
                                         /* cbValueMax */ uint nBufferLen,
                                         /* pfOut */     out uint nBufferUsed);
@@ -171,7 +170,7 @@ public static extern SQLReturnCodes SQLGetInfo(
  SetLastError = true)]
 public static extern SQLReturnCodes SQLGetInfo(
                                         /* hdbc */      nint hdbc,
-                                        /* fDirection */ short fDirection,
+                                        /* fInfoType */ short fInfoType,
                                         /* pValue */    StringBuilder sBuffer,
                                         /* cbValueMax */ uint nBufferLen,
                                         /* pfOut */     out uint nBufferUsed);
