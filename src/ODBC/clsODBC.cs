@@ -443,7 +443,7 @@ namespace ODBC
         //***************************************************************
         public int DataSources()
         {
-            short MaxInformation, vnNameLengthUsed;
+            short vnDescriptionLengthUsed, vnNameLengthUsed;
             int vnDSN;
             // The builders hold the 255 characters passed as the buffer length, plus the
             // terminator, so the ToString(0, length) calls succeed.
@@ -467,20 +467,20 @@ namespace ODBC
                     // loop ends at SQL_NO_DATA or on any other non-success code, including
                     // SQL_SUCCESS_WITH_INFO (truncation).
                     SQLReturnCodes vnFetchResults = Win32APISQL.SQLDataSources(henv, SQLUsefull.SQL_FETCH_FIRST, connStrDataSourceName, 255,
-                        out vnNameLengthUsed, connStrDataSourceDescription, 255, out MaxInformation);
+                        out vnNameLengthUsed, connStrDataSourceDescription, 255, out vnDescriptionLengthUsed);
                     while (SQLReturnCodes.SQL_SUCCESS == vnFetchResults)
                     {
                         vnDSN++;
                         // append names
                         sDSNs.Add(connStrDataSourceName.ToString(0, vnNameLengthUsed));
                         // append descriptions
-                        sDescriptions.Add(connStrDataSourceDescription.ToString(0,MaxInformation));
+                        sDescriptions.Add(connStrDataSourceDescription.ToString(0,vnDescriptionLengthUsed));
             			// Cleared before the next fetch so that a shorter name cannot keep the
             			// tail of the previous one.
             			connStrDataSourceName.Clear();
             			connStrDataSourceDescription.Clear();
                         vnFetchResults = Win32APISQL.SQLDataSources(henv, SQLUsefull.SQL_FETCH_NEXT, connStrDataSourceName, 255,
-                            out vnNameLengthUsed, connStrDataSourceDescription, 255, out MaxInformation);
+                            out vnNameLengthUsed, connStrDataSourceDescription, 255, out vnDescriptionLengthUsed);
                     }
                     // An empty machine gives 0 here, so the next call will enumerate again.
                     nDataSources = vnDSN;
@@ -516,13 +516,13 @@ namespace ODBC
         //***************************************************************
         public int Drivers()
         {
-            short MaxInformation, NameLengthUsed;
+            short AttributesLengthUsed, NameLengthUsed;
             uint nCount;
             // The attribute block is a series of null-terminated key=value pairs, so a large
             // buffer (10239 usable bytes) is allocated for it. It is a byte array, because a
             // StringBuilder would stop at the first null.
-            byte[] connStrName = new byte[10240];
-            StringBuilder connStrNameAttribute = new StringBuilder(256);
+            byte[] connStrAttributes = new byte[10240];
+            StringBuilder connStrDriverName = new StringBuilder(256);
             try
             {
                 if (0 == nDrivers)
@@ -534,16 +534,16 @@ namespace ODBC
                     nCount = 0;
                     // In this wrapper the description buffer comes first and the attribute buffer
                     // second. Keep that order if either buffer is resized.
-                    SQLReturnCodes vnFetchResults = Win32APISQL.SQLDrivers(henv, SQLUsefull.SQL_FETCH_FIRST, connStrNameAttribute, 255, out NameLengthUsed, connStrName, 10239, out MaxInformation);
+                    SQLReturnCodes vnFetchResults = Win32APISQL.SQLDrivers(henv, SQLUsefull.SQL_FETCH_FIRST, connStrDriverName, 255, out NameLengthUsed, connStrAttributes, 10239, out AttributesLengthUsed);
                     while (SQLReturnCodes.SQL_SUCCESS == vnFetchResults)
                     {
                         nCount++;
                         // append Drivers, with the attribute pairs separated by "; "
-                        sAttributes.Add(Encoding.Default.GetString(connStrName, 0, MaxInformation).TrimEnd('\0').Replace("\0", "; "));
-                        sDrivers.Add(connStrNameAttribute.ToString(0, NameLengthUsed));
-                        Array.Clear(connStrName, 0, connStrName.Length);
-                        connStrNameAttribute.Clear();
-                        vnFetchResults = Win32APISQL.SQLDrivers(henv, SQLUsefull.SQL_FETCH_NEXT, connStrNameAttribute, 255, out NameLengthUsed, connStrName, 10239, out MaxInformation);
+                        sAttributes.Add(Encoding.Default.GetString(connStrAttributes, 0, AttributesLengthUsed).TrimEnd('\0').Replace("\0", "; "));
+                        sDrivers.Add(connStrDriverName.ToString(0, NameLengthUsed));
+                        Array.Clear(connStrAttributes, 0, connStrAttributes.Length);
+                        connStrDriverName.Clear();
+                        vnFetchResults = Win32APISQL.SQLDrivers(henv, SQLUsefull.SQL_FETCH_NEXT, connStrDriverName, 255, out NameLengthUsed, connStrAttributes, 10239, out AttributesLengthUsed);
                     }
                     // The count is only set after the loop. If an exception interrupts it,
                     // nDrivers stays 0 while entries remain in the lists.
@@ -619,16 +619,16 @@ namespace ODBC
         //***************************************************************
         public void GetFunctions(short vnFunction, ushort[] rbFunctions)
         {
-            short vnFunctionEdited;
+            short vnFunctionCode;
             SQLReturnCodes vnSQLResults;
             try
             {
-                for (vnFunctionEdited = 1; vnFunctionEdited <= connFUNCTION_USED; vnFunctionEdited++)
+                for (vnFunctionCode = 1; vnFunctionCode <= connFUNCTION_USED; vnFunctionCode++)
                 {
                     // The array must hold at least connFUNCTION_USED + 1 entries. Individual
                     // return codes are not checked, so a failed query leaves whatever the out
                     // parameter received.
-                    vnSQLResults = Win32APISQL.SQLGetFunctions(hdbc, vnFunctionEdited, out rbFunctions[vnFunctionEdited]);
+                    vnSQLResults = Win32APISQL.SQLGetFunctions(hdbc, vnFunctionCode, out rbFunctions[vnFunctionCode]);
                 }
             }
             catch
@@ -639,7 +639,7 @@ namespace ODBC
         }
 
         //***************************************************************
-        public int GetInfoLong(int vfInforType)
+        public int GetInfoLong(int vfInfoType)
         {
             nint nValue = 0;
             uint MaxInformation;
@@ -649,14 +649,14 @@ namespace ODBC
             try
             {
                 // The value passed in is the input that SQL_DRIVER_HSTMT asks for.
-                if (SQLUsefull.SQL_DRIVER_HSTMT == vfInforType)
+                if (SQLUsefull.SQL_DRIVER_HSTMT == vfInfoType)
                     nValue = hstmt;
                 else
                     nValue = 0;
                 // 4 bytes is the size of a 32-bit value. The same variable then receives the
                 // length the driver actually wrote.
                 MaxInformation = 4;
-                vnSQLResults = Win32APISQL.SQLGetInfo(hdbc, (short)vfInforType, ref nValue, MaxInformation, out MaxInformation);
+                vnSQLResults = Win32APISQL.SQLGetInfo(hdbc, (short)vfInfoType, ref nValue, MaxInformation, out MaxInformation);
                 if (SQLReturnCodes.SQL_SUCCESS == vnSQLResults)
                 {
                     // longs are returned overwriting the input value
@@ -674,7 +674,7 @@ namespace ODBC
         }
 
         //***************************************************************
-        public short GetInfoShort(int vfInforType)
+        public short GetInfoShort(int vfInfoType)
         {
             nint nValue = 0;
             uint MaxInformation;
@@ -686,7 +686,7 @@ namespace ODBC
                 nValue = 0;
                 // A length of 1 is passed, although the caller expects a 16-bit value.
                 MaxInformation = 1;
-                vnSQLResults = Win32APISQL.SQLGetInfo(hdbc, (short)vfInforType, ref nValue, MaxInformation, out MaxInformation);
+                vnSQLResults = Win32APISQL.SQLGetInfo(hdbc, (short)vfInfoType, ref nValue, MaxInformation, out MaxInformation);
                 if (SQLReturnCodes.SQL_SUCCESS == vnSQLResults)
                 {
                     // shorts are returned overwriting the input value
@@ -704,22 +704,22 @@ namespace ODBC
         }
 
         //***************************************************************
-        public string GetInfoString(int vfInforType)
+        public string GetInfoString(int vfInfoType)
         {
             uint MaxInformation;
-            StringBuilder connStrDataSourceName = new StringBuilder(1024);
+            StringBuilder connStrInformation = new StringBuilder(1024);
             SQLReturnCodes vnSQLResults;
             if (!bConnect)
                 return "";
             try
             {
                 MaxInformation = 1023;
-                vnSQLResults = Win32APISQL.SQLGetInfo(hdbc, (short)vfInforType, connStrDataSourceName, MaxInformation, out MaxInformation);
+                vnSQLResults = Win32APISQL.SQLGetInfo(hdbc, (short)vfInfoType, connStrInformation, MaxInformation, out MaxInformation);
                 if (SQLReturnCodes.SQL_SUCCESS == vnSQLResults)
                 {
                     // Trims to the length the driver reported. A length larger than the builder's
                     // content would throw, and the catch below would handle it.
-                    return connStrDataSourceName.ToString(0,(int)MaxInformation);
+                    return connStrInformation.ToString(0,(int)MaxInformation);
                 }
                 CheckError("SQLGetInfoString: ", vnSQLResults);
                 return "";
