@@ -106,7 +106,7 @@ namespace ODBC
                 // Marshal.GetLastWin32Error only reports a useful code when the interop
                 // declaration sets the last error. Otherwise the value may be stale.
                 int nLastWin32Error = Marshal.GetLastWin32Error();
-                MessageBoxResult Msg = MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
             }
         }
 
@@ -133,7 +133,7 @@ namespace ODBC
             {
                 benv = false;
                 int nLastWin32Error = Marshal.GetLastWin32Error();
-                MessageBoxResult Msg = MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
             }
         }
 
@@ -160,7 +160,7 @@ namespace ODBC
             {
                 bstmt = false;
                 int nLastWin32Error = Marshal.GetLastWin32Error();
-                MessageBoxResult Msg = MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
             }
         }
 
@@ -191,24 +191,22 @@ namespace ODBC
             uint uElement;
             uint nNativeError;
 
-            StringBuilder sMessageText = new StringBuilder(512);
+            StringBuilder sMessageText = new StringBuilder((int)ODBCconst.SQL_MAX_MESSAGE_LENGTH);
             // Holds the five-character SQLSTATE code.
-            StringBuilder sSQLState = new StringBuilder(5);
+            StringBuilder sSQLState = new StringBuilder((int)ODBCconst.SQL_SQLSTATE_SIZE);
 
             // X8 formats the return code as 8 hex digits. For example, SQL_ERROR (-1) shows as
             // FFFFFFFF.
             string sMessage = sMessagePrefix + "Error[" + ((int)vnSQLResults).ToString("X8") + "]: ";
             SQLReturnCodes vsrc;
             int nLastWin32Error;
-            MessageBoxResult MsgBox;
             try
             {
                 // The buffer length passed is 256, while the builder starts at capacity 512.
                 // A longer message comes back cut at the buffer, with SQL_SUCCESS_WITH_INFO.
                 vsrc = Win32APISQL.SQLError(henv, hdbc, hstmt, sSQLState, out nNativeError, sMessageText,
                                256, out uElement);
-                // 0 is SQL_SUCCESS, compared through the short cast.
-                if (0 == (short)vsrc || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == vsrc)
+                if (SQLReturnCodes.SQL_SUCCESS == vsrc || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == vsrc)
                 {
                     sMessage += "\r\n" + sMessageText.ToString();
                 }
@@ -219,7 +217,7 @@ namespace ODBC
             {
                 // An exception during reporting ends up here.
                 nLastWin32Error = Marshal.GetLastWin32Error();
-                MsgBox = MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
             }
         }
 
@@ -249,7 +247,7 @@ namespace ODBC
             {
                 bConnect = false;
                 int nLastWin32Error = Marshal.GetLastWin32Error();
-                MessageBoxResult Msg = MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
             }
             return bConnect;
         }
@@ -293,7 +291,6 @@ namespace ODBC
         {
             SQLReturnCodes wRC;
             int nLastWin32Error;
-            MessageBoxResult MyMsg;
 
             // The lists are emptied, and the count is set to 0 so that DataSources will enumerate
             // again from index 0.
@@ -312,7 +309,7 @@ namespace ODBC
                 try
                 {
                     wRC = Win32APISQL.SQLFreeStmt(hstmt, SQLUsefull.SQL_DROP);
-                    if (0 == (short)wRC || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == wRC)
+                    if (SQLReturnCodes.SQL_SUCCESS == wRC || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == wRC)
                         bstmt = false;
                     else
                         CheckError("SQLFreeStmt: ", wRC);
@@ -320,7 +317,7 @@ namespace ODBC
                 catch
                 {
                     nLastWin32Error = Marshal.GetLastWin32Error();
-                    MyMsg = MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
+                    MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
                     // bConnect is cleared here, so a throw while freeing the statement also skips
                     // the SQLDisconnect step below.
                     bConnect = false;
@@ -332,7 +329,7 @@ namespace ODBC
                 try
                 {
                     wRC = Win32APISQL.SQLDisconnect(hdbc);  // disconnect from the datasource
-                    if (0 == (short)wRC || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == wRC)
+                    if (SQLReturnCodes.SQL_SUCCESS == wRC || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == wRC)
                         bConnect = false;
                     else
                         CheckError("SQLDisconnect: ", wRC);
@@ -340,7 +337,7 @@ namespace ODBC
                 catch
                 {
                     nLastWin32Error = Marshal.GetLastWin32Error();
-                    MyMsg = MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
+                    MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
                     bConnect = false;
                 }
             }
@@ -351,7 +348,7 @@ namespace ODBC
                 try
                 {
                     wRC = Win32APISQL.SQLFreeConnect(hdbc);
-                    if (0 == (short)wRC || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == wRC)
+                    if (SQLReturnCodes.SQL_SUCCESS == wRC || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == wRC)
                         bdbc = false;
                     else
                         CheckError("SQLFreeConnect: ", wRC);
@@ -359,7 +356,7 @@ namespace ODBC
                 catch
                 {
                     nLastWin32Error = Marshal.GetLastWin32Error();
-                    MyMsg = MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
+                    MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
                     bConnect = false;
                 }
             }
@@ -369,7 +366,7 @@ namespace ODBC
                 try
                 {
                     wRC = Win32APISQL.SQLFreeEnv(henv);
-                    if (0 == (short)wRC || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == wRC)
+                    if (SQLReturnCodes.SQL_SUCCESS == wRC || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == wRC)
                         benv = false;
                     else
                         CheckError("SQLFreeEnv: ", wRC);
@@ -377,7 +374,7 @@ namespace ODBC
                 catch
                 {
                     nLastWin32Error = Marshal.GetLastWin32Error();
-                    MyMsg = MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
+                    MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
                     bConnect = false;
                 }
             }
@@ -409,7 +406,7 @@ namespace ODBC
                 vnSQLResults = Win32APISQL.SQLDriverConnect(hdbc, Win32APISQL.GetActiveWindow(), sConnectString, (short)sConnectString.Length, connStrOut, connStrOutMax, out connStrOutUsed,
                     0);
                 // Like Connect, this also accepts SQL_SUCCESS_WITH_INFO as connected.
-                if (0 == (short)vnSQLResults || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == vnSQLResults)
+                if (SQLReturnCodes.SQL_SUCCESS == vnSQLResults || SQLReturnCodes.SQL_SUCCESS_WITH_INFO == vnSQLResults)
                 {
                     // The completed connection string as returned by the driver.
                     sConnectStringOut = connStrOut.ToString();
@@ -424,7 +421,7 @@ namespace ODBC
             catch
             {
                 int nLastWin32Error = Marshal.GetLastWin32Error();
-                MessageBoxResult Msg = MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
                 bConnect = false;
             }
             return bConnect;
@@ -634,7 +631,7 @@ namespace ODBC
             catch
             {
                 int nLastWin32Error = Marshal.GetLastWin32Error();
-                MessageBoxResult Msg = MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
             }
         }
 
@@ -668,7 +665,7 @@ namespace ODBC
             catch
             {
                 int nLastWin32Error = Marshal.GetLastWin32Error();
-                MessageBoxResult Msg = MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
                 return 0;
             }
         }
@@ -698,7 +695,7 @@ namespace ODBC
             catch
             {
                 int nLastWin32Error = Marshal.GetLastWin32Error();
-                MessageBoxResult Msg = MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
                 return 0;
             }
         }
@@ -727,7 +724,7 @@ namespace ODBC
             catch
             {
                 int nLastWin32Error = Marshal.GetLastWin32Error();
-                MessageBoxResult Msg = MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(nLastWin32Error.ToString(), consTitle, MessageBoxButton.OK, MessageBoxImage.Hand);
                 return "";
             }
         }
