@@ -495,9 +495,9 @@ namespace ODBC
         //***************************************************************
         public bool DebugFlags(uint vnDebugFlag)
         {
-            // For a uint, 0 <= is always true, so only the upper bound matters. Out-of-range flags
-            // read as false.
-            if (0 <= vnDebugFlag && DEBUG_FLAGS_MAX >= vnDebugFlag)
+            // For a uint, DEBUG_FLAGS_MIN <= is always true, so only the upper bound matters.
+            // Out-of-range flags read as false.
+            if (DEBUG_FLAGS_MIN <= vnDebugFlag && DEBUG_FLAGS_MAX >= vnDebugFlag)
                 return bDebugFlags[vnDebugFlag];
             return false;
         }
@@ -506,7 +506,7 @@ namespace ODBC
         public void DebugFlags(uint vnDebugFlag, bool vbDebugFlagValue)
         {
             // Writes outside 0..255 are ignored silently.
-            if (0 <= vnDebugFlag && DEBUG_FLAGS_MAX >= vnDebugFlag)
+            if (DEBUG_FLAGS_MIN <= vnDebugFlag && DEBUG_FLAGS_MAX >= vnDebugFlag)
                 bDebugFlags[vnDebugFlag] = vbDebugFlagValue;
         }
 
