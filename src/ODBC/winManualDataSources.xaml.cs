@@ -59,41 +59,41 @@ namespace ODBC
                     // when the connection opened.
                     COpenODBC = (clsODBC) ODBCSources[sActiveDriver];
                     COpenODBC.Functions();
-                    // nLine is incremented before it is used, so the first function found writes
-                    // to row 1 and the header at row 0 is left alone. Rows are matched only by the
-                    // order in which entries are counted, so this loop must visit functions in the
-                    // same order as InitializeDrivers.
-                    int nLine = 0;
+                    // nFunctionLine is incremented before it is used, so the first function found
+                    // writes to row 1 and the header at row 0 is left alone. Rows are matched only
+                    // by the order in which entries are counted, so this loop must visit functions
+                    // in the same order as InitializeDrivers.
+                    int nFunctionLine = 0;
                     for (int i = 1; i <= COpenODBC.FunctionsUsed(); i++)
                     {
                         if (COpenODBC.FunctionExists(i))
                         {
-                            nLine++;
+                            nFunctionLine++;
 
                             // The row is cut back to its 31-character name column before the
                             // result is appended. Repeating a query replaces the old Yes/No
                             // instead of adding to it.
                             if (COpenODBC.Function(i))
-                                lbFunctions.Items[nLine] = lbFunctions.Items[nLine].ToString().Substring(0, 31) + "Yes";
+                                lbFunctions.Items[nFunctionLine] = lbFunctions.Items[nFunctionLine].ToString().Substring(0, 31) + "Yes";
                             else
-                                lbFunctions.Items[nLine] = lbFunctions.Items[nLine].ToString().Substring(0, 31) + "No";
+                                lbFunctions.Items[nFunctionLine] = lbFunctions.Items[nFunctionLine].ToString().Substring(0, 31) + "No";
                         }
                     }
                     COpenODBC.Information();
-                    int nLine2 = 0;
+                    int nInformationLine = 0;
                     for (int i = 1; i <= COpenODBC.InformationUsed(); i++)
                     {
                         if (null != COpenODBC.InformationName(i))
                         {
-                            nLine2++;
+                            nInformationLine++;
                             // nInformation maps the running counter to a list row. A value of 0
                             // means there is no row to fill, which also keeps the header at row 0
                             // untouched.
-                            if (0 != CODBCReferences.nInformation[nLine2])
+                            if (0 != CODBCReferences.nInformation[nInformationLine])
                             {
-                                lbInformation.Items[(int) CODBCReferences.nInformation[nLine2]] =
-                                    lbInformation.Items[(int) CODBCReferences.nInformation[nLine2]].ToString().Substring(
-                                        0, 31) + COpenODBC.InformationString((int) CODBCReferences.nInformation[nLine2]);
+                                lbInformation.Items[(int) CODBCReferences.nInformation[nInformationLine]] =
+                                    lbInformation.Items[(int) CODBCReferences.nInformation[nInformationLine]].ToString().Substring(
+                                        0, 31) + COpenODBC.InformationString((int) CODBCReferences.nInformation[nInformationLine]);
                             }
                         }
                     }
@@ -121,8 +121,8 @@ namespace ODBC
                 MessageBox.Show("Please select a driver and try again.", "Information for ODBC", MessageBoxButton.OK,
                     MessageBoxImage.Exclamation);
             }
-            else if (0 == txtDatabase.Text.ToString().Length || 0 == txtServer.Text.ToString().Length ||
-                     0 == txtUserid.Text.ToString().Length)
+            else if (0 == txtDatabase.Text.Length || 0 == txtServer.Text.Length ||
+                     0 == txtUserid.Text.Length)
             {
                 MessageBox.Show("Server, Database and UserID are required.", "Information for ODBC", MessageBoxButton.OK,
                     MessageBoxImage.Exclamation);
@@ -140,16 +140,16 @@ namespace ODBC
                     string sDriver = lbDrivers.SelectedItem.ToString().Substring(0, nDriversLenMax).Trim();
                     CNewODBC.AllocEnv();
                     CNewODBC.AllocConnect();
-                    if (CNewODBC.DriverConnect(sDriver, txtServer.Text.ToString(), txtDatabase.Text.ToString(),
-                                               txtUserid.Text.ToString(), txtPassword.Password.ToString()))
+                    if (CNewODBC.DriverConnect(sDriver, txtServer.Text, txtDatabase.Text,
+                                               txtUserid.Text, txtPassword.Password))
                     {
                         // Hashtable.Add throws on a duplicate key, so opening the same driver,
                         // server and database twice is reported through the catch below, before
                         // the open list gets a second row.
-                        ODBCSources.Add(sDriver + "|" + txtServer.Text.ToString() + "|" + txtDatabase.Text.ToString(), CNewODBC);
+                        ODBCSources.Add(sDriver + "|" + txtServer.Text + "|" + txtDatabase.Text, CNewODBC);
                         // The display text and the dictionary key must stay identical, because the
                         // other handlers look up the connection by the selected text.
-                        lbDriversOpen.Items.Add(sDriver + "|" + txtServer.Text.ToString() + "|" + txtDatabase.Text.ToString());
+                        lbDriversOpen.Items.Add(sDriver + "|" + txtServer.Text + "|" + txtDatabase.Text);
                         // A statement handle is only allocated once the connection has succeeded.
                         CNewODBC.AllocStmt();
                     }
@@ -309,7 +309,7 @@ namespace ODBC
 
                 for (int i = 0; i < nDrivers; i++)
                 {
-                    lbDrivers.Items.Add(DriverList.ElementAt(i).ToString());
+                    lbDrivers.Items.Add(DriverList.ElementAt(i));
                 }
 
                 // The function and information lists use a fixed 31-character name column. Names
@@ -332,7 +332,7 @@ namespace ODBC
                 {
                     if (null != CNewODBC.InformationName(i))
                         lbInformation.Items.Add(CNewODBC.InformationName(i) +
-                                                sBlanks.Substring(0, 31 - CNewODBC.InformationName(i).ToString().Length));
+                                                sBlanks.Substring(0, 31 - CNewODBC.InformationName(i).Length));
                 }
             }
         }

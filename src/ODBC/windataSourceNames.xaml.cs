@@ -121,16 +121,16 @@ namespace ODBC
 
                     for (int nInformationType = 1; nInformationType <= CODBC.InformationUsed(); nInformationType++)
                     {
-                        if (null != CODBC.InformationName((uint)nInformationType))
+                        if (null != CODBC.InformationName(nInformationType))
                         {
                             iListBoxInformation += 1;
 
                             // A zero entry means that information row has no list box row to fill.
                             if (0 != CODBCReferences.nInformation[iListBoxInformation])
                             {
-                                lbInformation.Items[(int)CODBCReferences.nInformation[iListBoxInformation]] = lbInformation.Items[(int)(CODBCReferences.nInformation[iListBoxInformation])].ToString().Substring(0, 31) + CODBC.InformationString((Int32)(CODBCReferences.nInformation[iListBoxInformation]));
+                                lbInformation.Items[(int)CODBCReferences.nInformation[iListBoxInformation]] = lbInformation.Items[(int)CODBCReferences.nInformation[iListBoxInformation]].ToString().Substring(0, 31) + CODBC.InformationString((int)CODBCReferences.nInformation[iListBoxInformation]);
 
-                                Debug.Print(iListBoxInformation.ToString() + "|" + lbInformation.Items[(Int32)CODBCReferences.nInformation[iListBoxInformation]].ToString());
+                                Debug.Print(iListBoxInformation.ToString() + "|" + lbInformation.Items[(int)CODBCReferences.nInformation[iListBoxInformation]].ToString());
                             }
                         }
                     }
@@ -174,7 +174,7 @@ namespace ODBC
                     // The handle is kept in ODBCSources only on a successful connect. After a
                     // failed connect it is dropped with no further call. Hashtable.Add throws on a
                     // DSN that is already open, before the open list gets a second row.
-                    if (CODBC.Connect(sDataSource, txtUserid.Text.ToString(), txtPassword.Password.ToString()))
+                    if (CODBC.Connect(sDataSource, txtUserid.Text, txtPassword.Password))
                     {
                         ODBCSources.Add(sDataSource, CODBC);
                         lbDataSourcesOpen.Items.Add(sDataSource);
@@ -307,7 +307,7 @@ namespace ODBC
                 // The header pads "Data Source Name" to the same column.
                 lbDataSourceNames.Items.Add("Data Source Name" + sSpaces.Substring(0, (1 + nDataSourcesLenMax - "Data Source Name".Length)) + "Description");
                 for (int i = 0; i < L.Count; i++)
-                    lbDataSourceNames.Items.Add(L.ElementAt(i).ToString());                                 // Build ListBox out of sorted set
+                    lbDataSourceNames.Items.Add(L.ElementAt(i));                                            // Build ListBox out of sorted set
 
                 //Get all functions and display them in lbFunctions.
                 lbFunctions.Items.Add("Function" + sSpaces.Substring(0, 31 - "Function".Length) + "Supported");
@@ -327,8 +327,8 @@ namespace ODBC
 
                 for (int i = 1; i <= iMaxNumber; i++)
                 {
-                    if (null != CODBC.InformationName((uint)i))
-                        lbInformation.Items.Add(CODBC.InformationName((uint)i) + sSpaces.Substring(0, 31 - CODBC.InformationName((uint)i).Length));
+                    if (null != CODBC.InformationName(i))
+                        lbInformation.Items.Add(CODBC.InformationName(i) + sSpaces.Substring(0, 31 - CODBC.InformationName(i).Length));
                 }
             }
         }
