@@ -514,7 +514,7 @@ namespace ODBC
         public int Drivers()
         {
             short AttributesLengthUsed, NameLengthUsed;
-            uint nCount;
+            int nCount;
             // The attribute block is a series of null-terminated key=value pairs, so a large
             // buffer (10239 usable bytes) is allocated for it. It is a byte array, because a
             // StringBuilder would stop at the first null.
@@ -544,7 +544,7 @@ namespace ODBC
                     }
                     // The count is only set after the loop. If an exception interrupts it,
                     // nDrivers stays 0 while entries remain in the lists.
-                    nDrivers = (int)nCount;
+                    nDrivers = nCount;
                 }
                 return nDrivers;
             }
