@@ -143,13 +143,14 @@ namespace ODBC
                     if (CNewODBC.DriverConnect(sDriver, txtServer.Text, txtDatabase.Text,
                                                txtUserid.Text, txtPassword.Password))
                     {
+                        // The display text and the dictionary key are the same string, because the
+                        // other handlers look up the connection by the selected text.
+                        string sOpenDriver = sDriver + "|" + txtServer.Text + "|" + txtDatabase.Text;
                         // Hashtable.Add throws on a duplicate key, so opening the same driver,
                         // server and database twice is reported through the catch below, before
                         // the open list gets a second row.
-                        ODBCSources.Add(sDriver + "|" + txtServer.Text + "|" + txtDatabase.Text, CNewODBC);
-                        // The display text and the dictionary key must stay identical, because the
-                        // other handlers look up the connection by the selected text.
-                        lbDriversOpen.Items.Add(sDriver + "|" + txtServer.Text + "|" + txtDatabase.Text);
+                        ODBCSources.Add(sOpenDriver, CNewODBC);
+                        lbDriversOpen.Items.Add(sOpenDriver);
                         // A statement handle is only allocated once the connection has succeeded.
                         CNewODBC.AllocStmt();
                     }
